@@ -663,7 +663,7 @@ namespace Kantar
         {
             string sn = "";
 
-            string drvSys = Path.GetPathRoot(Environment.SystemDirectory);
+            string drvSys = Environment.SystemDirectory == "" ? "" : Path.GetPathRoot(Environment.SystemDirectory);
 
             Console.WriteLine(drvSys);
 

@@ -1,0 +1,11 @@
+create table versiyon(versiyon nvarchar(100));
+insert into versiyon(versiyon) values('');
+create table fisno(fisno int);
+create table firmalar(id integer primary key autoincrement, kodu int, adi nvarchar(100));
+create table malzemeler(id integer primary key autoincrement, kodu int, adi nvarchar(100));
+create table daralar(id integer primary key autoincrement, plaka nvarchar(15), zaman datetime, dara int);
+create table tarti1(id integer primary key autoincrement, fisno int, plaka nvarchar(15), dorse nvarchar(15), soforAdi nvarchar(50), fkodu int, fadi nvarchar(100), mkodu int, madi nvarchar(100), sevkyeri nvarchar(100), t1zaman datetime, tarti1 int, iptal int, kulRefId int, kulAdi nvarchar(50));
+create table tarti2(id integer primary key autoincrement, fisno int, plaka nvarchar(15), dorse nvarchar(15), soforAdi nvarchar(50), fkodu int, fadi nvarchar(100), mkodu int, madi nvarchar(100), sevkyeri nvarchar(100), t1zaman datetime, t2zaman datetime, tarti1 int, tarti2 int, net int, iptal int, kulRefId int, kulAdi nvarchar(50), tarTuru nvarchar(1));
+create table yazici(raporYaziciAdi nvarchar(100));
+create table kullanicilar(id integer primary key autoincrement, adi nvarchar(50), sifre nvarchar(50));
+insert into kullanicilar(adi, sifre) values('ADMIN', '1234');
