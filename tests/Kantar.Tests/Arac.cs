@@ -142,9 +142,6 @@ public static class Arac
         SqliteConnection.ClearAllPools();
         File.Delete(dosya);
         Sql(File.ReadAllText(Path.Combine(Klasor, "database.sql")));
-        // Under the test host the program's folder is the host's; the start-up check looks there.
-        string baslangic = Path.Combine(Application.StartupPath, "database.sdf");
-        if (!File.Exists(baslangic)) File.WriteAllText(baslangic, "");
         Mesajlar.Clear();
     }
 
