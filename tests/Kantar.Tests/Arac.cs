@@ -101,7 +101,9 @@ public static class Arac
             {
                 var islem = diyaloglar[i].Value;
                 diyaloglar.RemoveAt(i);
-                islem(f);
+                // Queued, so that this timer keeps ticking (Mono does not fire a timer while its
+                // Tick runs) and closes any message box the action raises.
+                f.BeginInvoke(new Action(() => islem(f)));
             }
         }
     }
