@@ -31,6 +31,7 @@ namespace Kantar
             this.buttonTartimIptal = new RJButton();
             this.buttonFisYazdir = new RJButton();
             this.buttonRapor = new RJButton();
+            this.buttonFirmaIslemleri = new RJButton();
             this.buttonMalzemeIslemleri = new RJButton();
             this.buttonSabitDaraIslemleri = new RJButton();
             this.buttonFisnoDegistirme = new RJButton();
@@ -56,6 +57,7 @@ namespace Kantar
             this.panelMenu.Controls.Add(this.buttonFisnoDegistirme);
             this.panelMenu.Controls.Add(this.buttonSabitDaraIslemleri);
             this.panelMenu.Controls.Add(this.buttonMalzemeIslemleri);
+            this.panelMenu.Controls.Add(this.buttonFirmaIslemleri);
             this.panelMenu.Controls.Add(this.buttonRapor);
             this.panelMenu.Controls.Add(this.buttonFisYazdir);
             this.panelMenu.Controls.Add(this.buttonTartimIptal);
@@ -126,6 +128,18 @@ namespace Kantar
             this.buttonRapor.TextColor = System.Drawing.Color.White;
             this.buttonRapor.UseVisualStyleBackColor = false;
             this.buttonRapor.Click += new System.EventHandler(this.buttonRapor_Click);
+            // 
+            // buttonFirmaIslemleri
+            // 
+            this.buttonFirmaIslemleri.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(29)))), ((int)(((byte)(60)))), ((int)(((byte)(158)))));
+            this.buttonFirmaIslemleri.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonFirmaIslemleri.Name = "buttonFirmaIslemleri";
+            this.buttonFirmaIslemleri.Size = new System.Drawing.Size(200, 50);
+            this.buttonFirmaIslemleri.TabIndex = 10;
+            this.buttonFirmaIslemleri.Text = "Firma İşlemleri";
+            this.buttonFirmaIslemleri.TextColor = System.Drawing.Color.White;
+            this.buttonFirmaIslemleri.UseVisualStyleBackColor = false;
+            this.buttonFirmaIslemleri.Click += new System.EventHandler(this.buttonFirmaIslemleri_Click);
             // 
             // buttonMalzemeIslemleri
             // 
@@ -277,6 +291,7 @@ namespace Kantar
         private RJButton buttonTartimIptal;
         private RJButton buttonFisYazdir;
         private RJButton buttonRapor;
+        private RJButton buttonFirmaIslemleri;
         private RJButton buttonMalzemeIslemleri;
         private RJButton buttonSabitDaraIslemleri;
         private RJButton buttonFisnoDegistirme;

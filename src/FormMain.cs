@@ -194,6 +194,12 @@ namespace Kantar
             formAc(formRapor);
         }
 
+        private void buttonFirmaIslemleri_Click(object sender, EventArgs e)
+        {
+            if (aktifChildFormName == "FormFirmaIslemleri") return;
+            formAc(new FormFirmaIslemleri());
+        }
+
         private void buttonMalzemeIslemleri_Click(object sender, EventArgs e)
         {
             if (aktifChildFormName == "FormMalzemeIslemleri") return;

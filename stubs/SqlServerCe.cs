@@ -13,6 +13,7 @@ namespace System.Data.SqlServerCe
     public class SqlCeConnection
     {
         internal readonly SqliteConnection sqlite;
+        internal SqliteDataReader okuyucu;
 
         public SqlCeConnection(string connectionString)
         {
@@ -32,7 +33,12 @@ namespace System.Data.SqlServerCe
 
         public void Open() { sqlite.Open(); }
 
-        public void Close() { sqlite.Close(); }
+        /// <summary>Like SQL CE, closing the connection also closes the reader still open on it.</summary>
+        public void Close()
+        {
+            if (okuyucu != null) okuyucu.Close();
+            sqlite.Close();
+        }
     }
 
     public class SqlCeCommand
@@ -78,7 +84,11 @@ namespace System.Data.SqlServerCe
             return sonuc is long ? (object)Convert.ToInt32(sonuc) : sonuc;
         }
 
-        public SqlCeDataReader ExecuteReader() { return new SqlCeDataReader(sqlite.ExecuteReader()); }
+        public SqlCeDataReader ExecuteReader()
+        {
+            connection.okuyucu = sqlite.ExecuteReader();
+            return new SqlCeDataReader(connection.okuyucu);
+        }
     }
 
     public class SqlCeDataReader
