@@ -270,6 +270,7 @@ public class FormRapor : Form
 		toptar1 = 0.0;
 		toptar2 = 0.0;
 		topkay = 0.0;
+		labelToplamlar.Text = "";
 		if (dataTable.Rows.Count > 0)
 		{
 			foreach (DataRow row in dataTable.Rows)
@@ -861,6 +862,12 @@ public class FormRapor : Form
 
 	private void yaz_PrintPage(object sender, PrintPageEventArgs e)
 	{
+		// Page positions below are in hundredths of an inch; Mono's printer graphics takes a unit
+		// as a point (1/72 inch), so there the page is scaled back to fit.
+		if (Type.GetType("Mono.Runtime") != null)
+		{
+			e.Graphics.ScaleTransform(0.72f, 0.72f);
+		}
 		global::System.Drawing.Font font = new global::System.Drawing.Font("Lucida Console", 10f);
 		global::System.Drawing.Font font2 = new global::System.Drawing.Font("Lucida Console", 10f, FontStyle.Bold);
 		global::System.Drawing.Font font3 = new global::System.Drawing.Font("Lucida Console", 12f);
@@ -884,7 +891,7 @@ public class FormRapor : Form
 		int num13 = num11 + num12;
 		int width = genislik("0000000", "Lucida Console", 10f, 0);
 		int num14 = num13 + width;
-		e.Graphics.DrawString(dateTimePickerBasTar.Value.ToString("MM.dd.yyyy") + " - " + dateTimePickerBitTar.Value.ToString("MM.dd.yyyy") + " ARASI DETAYLI RAPOR", font4, Brushes.Black, 0f, 0f);
+		e.Graphics.DrawString(dateTimePickerBasTar.Value.ToString("dd.MM.yyyy") + " - " + dateTimePickerBitTar.Value.ToString("dd.MM.yyyy") + " ARASI DETAYLI RAPOR", font4, Brushes.Black, 0f, 0f);
 		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("FİŞNO", num, 10, 1), font2, Brushes.Black, 0f, 40f);
 		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("PLAKA", num2, 10, 1), font2, Brushes.Black, num, 40f);
 		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("FİRMA ADI", num4, 10, 1), font2, Brushes.Black, num3, 40f);
