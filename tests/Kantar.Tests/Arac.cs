@@ -159,6 +159,24 @@ public static class Arac
         }
     }
 
+    /// <summary>Runs SQL on the test database; returns the first column of the first row as a number.</summary>
+    public static int Sayi(string sql, params object[] degerler)
+    {
+        return Convert.ToInt32(Sql(sql, degerler));
+    }
+
+    /// <summary>Deletes the RAW spool files of the winspool stand-in in the current folder.</summary>
+    public static void YaziciTemizle()
+    {
+        foreach (string dosya in Directory.GetFiles(".", "*.prn")) File.Delete(dosya);
+    }
+
+    /// <summary>What was sent to the printers as RAW text since YaziciTemizle.</summary>
+    public static string YaziciyaGiden()
+    {
+        return string.Concat(Directory.GetFiles(".", "*.prn").Select(p => System.Text.Encoding.GetEncoding(857).GetString(File.ReadAllBytes(p))));
+    }
+
     /// <summary>
     /// A fresh database and the main window shown with ADMIN logged in, its scale timer stopped
     /// and the reading set as the indicator would (call on the UI thread).

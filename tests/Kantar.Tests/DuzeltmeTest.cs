@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Kantar;
 using Kantar.Forms;
@@ -114,10 +112,10 @@ public class DuzeltmeTest
         Arac.UI(() =>
         {
             Arac.AnaForm();
-            foreach (string eski in Directory.GetFiles(".", "*.prn")) File.Delete(eski);
+            Arac.YaziciTemizle();
             tartim2(701, "34ABC12", "2");
             sec("buttonFisYazdir", "34ABC12");
-            string fis = string.Concat(Directory.GetFiles(".", "*.prn").Select(p => Encoding.GetEncoding(857).GetString(File.ReadAllBytes(p))));
+            string fis = Arac.YaziciyaGiden();
             Assert.Contains("Fiş No     : 701", fis);
             Assert.Contains("Net        : 28.000 kg", fis);
         });

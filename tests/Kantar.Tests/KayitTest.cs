@@ -6,11 +6,6 @@ using Xunit;
 
 public class KayitTest
 {
-    static int sayi(string sql, params object[] degerler)
-    {
-        return Convert.ToInt32(Arac.Sql(sql, degerler));
-    }
-
     static void ciftTikla(Form f, string grid, string kolon, object deger)
     {
         var liste = Arac.Alan<DataGridView>(f, grid);
@@ -41,17 +36,17 @@ public class KayitTest
             Arac.Yaz(f, kutu, "ÇAKIL");
             Arac.Tikla(f, "rjButtonKaydet");
             Assert.Equal("ÇAKIL", Arac.Sql("select adi from " + tablo + " where kodu=2"));
-            Assert.Equal(3, sayi("select count(*) from " + tablo));
+            Assert.Equal(3, Arac.Sayi("select count(*) from " + tablo));
 
             ciftTikla(f, grid, "kodu", 2);
             Arac.Tikla(f, "rjButtonSil");
-            Assert.Equal(0, sayi("select count(*) from " + tablo + " where kodu=2"));
+            Assert.Equal(0, Arac.Sayi("select count(*) from " + tablo + " where kodu=2"));
             Assert.Equal("2", Arac.Oku(f, "rjTextBoxKodu"));
 
             Arac.Yaz(f, kutu, "  ");
             Arac.Tikla(f, "rjButtonKaydet");
             Assert.Equal(new[] { bosMesaj }, Arac.Mesajlar);
-            Assert.Equal(2, sayi("select count(*) from " + tablo));
+            Assert.Equal(2, Arac.Sayi("select count(*) from " + tablo));
         });
     }
 
@@ -67,20 +62,20 @@ public class KayitTest
             Arac.Cagir(f, "rjTextBoxPlaka_Leave", f, EventArgs.Empty);
             Arac.Tikla(f, "rjButtonKaydet");
             Assert.Equal("34ABC12|15000", Arac.Sql("select plaka||'|'||dara from daralar"));
-            int id = sayi("select id from daralar");
+            int id = Arac.Sayi("select id from daralar");
 
             Arac.Kilo(16000);
             Arac.Bekle(300);
             ciftTikla(f, "dataGridViewDaralar", "plaka", "34ABC12");
             Arac.Tikla(f, "rjButtonKaydet");
             Assert.Equal("34ABC12|16000", Arac.Sql("select plaka||'|'||dara from daralar where id=@p0", id));
-            Assert.Equal(1, sayi("select count(*) from daralar"));
+            Assert.Equal(1, Arac.Sayi("select count(*) from daralar"));
 
             Arac.Kilo(15000, 1);
             Arac.Yaz(f, "rjTextBoxPlaka", "06XY1");
             Arac.Tikla(f, "rjButtonKaydet");
             Assert.Equal(new[] { "HATA: Bağlantı Hatası" }, Arac.Mesajlar);
-            Assert.Equal(1, sayi("select count(*) from daralar"));
+            Assert.Equal(1, Arac.Sayi("select count(*) from daralar"));
         });
     }
 
@@ -107,7 +102,7 @@ public class KayitTest
             Arac.Yaz(f, "rjTextBoxPlaka", "34ABC12");
             Arac.Cagir(f, "rjTextBoxPlaka_Leave", f, EventArgs.Empty);
             Arac.Tikla(f, "rjButtonKaydet");
-            Assert.Equal(500, sayi("select fisno from tarti1 where plaka='34ABC12'"));
+            Assert.Equal(500, Arac.Sayi("select fisno from tarti1 where plaka='34ABC12'"));
         });
     }
 

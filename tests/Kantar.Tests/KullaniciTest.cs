@@ -9,7 +9,7 @@ public class KullaniciTest
 {
     static int sayi()
     {
-        return Convert.ToInt32(Arac.Sql("select count(*) from kullanicilar"));
+        return Arac.Sayi("select count(*) from kullanicilar");
     }
 
     /// <summary>Double-clicks the operator's row and answers FormSifreOnay with the password.</summary>

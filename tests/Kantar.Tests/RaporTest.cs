@@ -1,8 +1,6 @@
 using System;
 using System.Drawing.Printing;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -69,7 +67,7 @@ public class RaporTest
         Arac.UI(() =>
         {
             Arac.AnaForm();
-            foreach (string eski in Directory.GetFiles(".", "*.prn")) File.Delete(eski);
+            Arac.YaziciTemizle();
             Arac.Sql("with recursive n(i) as (select 1 union all select i+1 from n where i<96) "
                 + "insert into tarti2(fisno,plaka,fkodu,fadi,mkodu,madi,t2zaman,tarti1,tarti2,net,iptal) "
                 + "select 1000+i,'34ABC12',3,'ACME',7,'ÇAKIL '||i,datetime(@p0,'+'||i||' minutes'),1000,3000,2000,0 from n", gun);
@@ -81,7 +79,7 @@ public class RaporTest
 
             // 50 rows, then 46 with no room left for the totals, which take a third page.
             Assert.Equal(3, belge);
-            string yazilan = string.Concat(Directory.GetFiles(".", "*.prn").Select(p => Encoding.GetEncoding(857).GetString(File.ReadAllBytes(p))));
+            string yazilan = Arac.YaziciyaGiden();
             Assert.Equal(string.Concat(Enumerable.Range(1001, 96).Select(i => $"{i,6}ÇAKIL {i - 1000}")), yazilan);
         });
     }

@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using Kantar.Forms;
 using Xunit;
@@ -11,7 +9,7 @@ public class TartimTest
     static Form ekran(int kilo, int bagHata = 0)
     {
         Arac.AnaForm(kilo, bagHata);
-        foreach (string dosya in Directory.GetFiles(".", "*.prn")) File.Delete(dosya);
+        Arac.YaziciTemizle();
         return Arac.Menu("buttonTartimIslemleri");
     }
 
@@ -19,16 +17,6 @@ public class TartimTest
     {
         Arac.Yaz(f, "rjTextBoxPlaka", plaka);
         Arac.Cagir(f, "rjTextBoxPlaka_Leave", f, EventArgs.Empty);
-    }
-
-    static string fisler()
-    {
-        return string.Concat(Directory.GetFiles(".", "*.prn").Select(p => Encoding.GetEncoding(857).GetString(File.ReadAllBytes(p))));
-    }
-
-    static int sayi(string sql)
-    {
-        return Convert.ToInt32(Arac.Sql(sql));
     }
 
     [Fact]
@@ -60,11 +48,11 @@ public class TartimTest
             Arac.Tikla(f, "rjButtonKaydet");
 
             Assert.Equal("1|34ABC12|7|ACME|42000|15000|27000|2|ADMIN", Arac.Sql("select fisno||'|'||plaka||'|'||fkodu||'|'||fadi||'|'||tarti1||'|'||tarti2||'|'||net||'|'||tarTuru||'|'||kulAdi from tarti2"));
-            Assert.Equal(1, sayi("select count(*) from tarti2"));
-            Assert.Equal(0, sayi("select count(*) from tarti1"));
-            Assert.Equal(1, sayi("select fisno from fisno"));
+            Assert.Equal(1, Arac.Sayi("select count(*) from tarti2"));
+            Assert.Equal(0, Arac.Sayi("select count(*) from tarti1"));
+            Assert.Equal(1, Arac.Sayi("select fisno from fisno"));
             Assert.Equal("2", Arac.Oku(f, "rjTextBoxFisno"));
-            string fis = fisler();
+            string fis = Arac.YaziciyaGiden();
             Assert.Equal(2, fis.Split(new[] { "TARTI FİŞİ" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("Plaka      : 34ABC12", fis);
             Assert.Contains("Net        : 27.000 kg", fis);
@@ -81,13 +69,13 @@ public class TartimTest
             plaka(f, "06XY1");
             Arac.Tikla(f, "rjButtonDaraIleKaydet");
             Assert.Equal("1|15000|42000|27000|1", Arac.Sql("select fisno||'|'||tarti1||'|'||tarti2||'|'||net||'|'||tarTuru from tarti2"));
-            Assert.Contains("1.Tartı    : 15.000 kg  01.05.2024 08:30", fisler());
+            Assert.Contains("1.Tartı    : 15.000 kg  01.05.2024 08:30", Arac.YaziciyaGiden());
 
             plaka(f, "06XY2");
             Arac.Tikla(f, "rjButtonDaraIleKaydet");
             Assert.Equal("HATA: Bu plakanın sabit darası yok", Arac.Mesajlar.Single());
-            Assert.Equal(1, sayi("select count(*) from tarti2"));
-            Assert.Equal(1, sayi("select fisno from fisno"));
+            Assert.Equal(1, Arac.Sayi("select count(*) from tarti2"));
+            Assert.Equal(1, Arac.Sayi("select fisno from fisno"));
         });
     }
 
@@ -107,7 +95,7 @@ public class TartimTest
             plaka(f, "");
             Arac.Tikla(f, "rjButtonKaydet");
             Assert.Equal(new[] { "HATA: Bağlantı Hatası", "HATA: Bağlantı Hatası", "Hata: lütfen plakayı girin!" }, Arac.Mesajlar);
-            Assert.Equal(0, sayi("select count(*) from tarti1") + sayi("select count(*) from tarti2"));
+            Assert.Equal(0, Arac.Sayi("select count(*) from tarti1") + Arac.Sayi("select count(*) from tarti2"));
         });
     }
 }
