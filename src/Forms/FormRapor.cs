@@ -1333,6 +1333,8 @@ public class FormRapor : Form
 		dataGridViewTartimlar.Size = new Size(1012, 355);
 		dataGridViewTartimlar.TabIndex = 9;
 		dataGridViewTartimlar.DataBindingComplete += dataGridViewTartimlar_DataBindingComplete;
+		// Mono rebuilds the rows on Sort without raising DataBindingComplete: mark them again.
+		dataGridViewTartimlar.Sorted += (s, e) => dataGridViewTartimlar_DataBindingComplete(s, null);
 		labelToplamlar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		labelToplamlar.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 162);
 		labelToplamlar.ForeColor = Color.Black;

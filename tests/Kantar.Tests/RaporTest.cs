@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -53,6 +54,8 @@ public class RaporTest
 
             Arac.Alan<CheckBox>(f, "checkBoxIptaller").Checked = true;
             Assert.Equal("1 3 2", liste(f));
+            // Only the cancelled weighing is marked in orange.
+            Assert.Equal(new[] { false, true, false }, Arac.Alan<DataGridView>(f, "dataGridViewTartimlar").Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor == Color.Orange));
             Assert.Equal($"Toplam 3 kayıt görüntülendi    1.Tartı toplamı : {27000:0,0} kg    2.Tartı toplamı : {85000:0,0} kg    Net toplam : {58000:0,0} kg", toplam.Text);
 
             Arac.Yaz(f, "rjTextBoxPlaka", "34XYZ99");
