@@ -748,7 +748,7 @@ public class FormRapor : Form
 		// The clipboard must be filled before PasteSpecial below, which pastes whatever the
 		// clipboard holds. SelectAll also leaves every grid cell selected on screen.
 		copyAlltoClipboard();
-		Excel.Application application = (Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+		Excel.Application application = new Excel.Application();
 		application.Visible = true;
 		Excel.Workbook workbook = application.Workbooks.Add(Missing.Value);
 		Excel.Worksheet worksheet = (Excel.Worksheet)workbook.Sheets[1];
@@ -1335,6 +1335,8 @@ public class FormRapor : Form
 		dataGridViewTartimlar.DataBindingComplete += dataGridViewTartimlar_DataBindingComplete;
 		// Mono rebuilds the rows on Sort without raising DataBindingComplete: mark them again.
 		dataGridViewTartimlar.Sorted += (s, e) => dataGridViewTartimlar_DataBindingComplete(s, null);
+		// Mono leaves the header row out of a copy in the default mode; the Excel export needs it.
+		dataGridViewTartimlar.ClipboardCopyMode = DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText;
 		labelToplamlar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 		labelToplamlar.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 162);
 		labelToplamlar.ForeColor = Color.Black;

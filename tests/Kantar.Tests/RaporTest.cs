@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -84,6 +85,29 @@ public class RaporTest
             Assert.Equal(3, belge);
             string yazilan = Arac.YaziciyaGiden();
             Assert.Equal(string.Concat(Enumerable.Range(1001, 96).Select(i => $"{i,6}ÇAKIL {i - 1000}")), yazilan);
+        });
+    }
+
+    [Fact]
+    public void ExcelBaslikTartimlarVeToplamlariSayfayaYazar()
+    {
+        Arac.UI(() =>
+        {
+            Arac.AnaForm();
+            tartim(1, "34ABC12", 3, 7, gun, 12000, 40000);
+            tartim(2, "06XY1", 3, 7, gun.AddHours(1), 10000, 30000);
+            Form f = rapor();
+            Arac.Tikla(f, "rjButtonRapor");
+            File.Delete("Excel.txt");
+            Arac.Tikla(f, "rjButtonExcel");
+
+            string[] satir = File.ReadAllLines("Excel.txt");
+            var baslik = satir[0].Split('\t').ToList();
+            string hucre(int i, string sutun) => satir[i].Split('\t')[baslik.IndexOf(sutun)];
+            Assert.Equal("1|34ABC12", hucre(1, "Fişno") + "|" + hucre(1, "Plaka"));
+            Assert.Equal("2|06XY1", hucre(2, "Fişno") + "|" + hucre(2, "Plaka"));
+            int toplamSatiri = Arac.Alan<DataGridView>(f, "dataGridViewTartimlar").Rows.Count + 3;
+            Assert.Equal(Arac.Alan<Label>(f, "labelToplamlar").Text, satir[toplamSatiri - 1]);
         });
     }
 
