@@ -259,7 +259,9 @@ public class FormRapor : Form
 		}
 		// Columns are cleared before rebinding, so the grid generates fresh columns from the new
 		// table and the layout code below can restyle them.
+		// Mode None: they are generated as on the first report (Mono shares the width among all under Fill).
 		dataGridViewTartimlar.Columns.Clear();
+		dataGridViewTartimlar.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
 		dataSet.Tables.Clear();
 		dataGridViewTartimlar.Refresh();
 		sqlCeDataAdapter.Fill(dataSet, "tarti2");

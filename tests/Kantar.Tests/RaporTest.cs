@@ -51,12 +51,16 @@ public class RaporTest
             var toplam = Arac.Alan<Label>(f, "labelToplamlar");
 
             Assert.Equal("1 2", liste(f));
+            var izgara = Arac.Alan<DataGridView>(f, "dataGridViewTartimlar");
+            int plakaGenislik = izgara.Columns["plaka"].Width;
             Assert.Equal($"Toplam 2 kayıt görüntülendi    1.Tartı toplamı : {22000:0,0} kg    2.Tartı toplamı : {70000:0,0} kg    Net toplam : {48000:0,0} kg", toplam.Text);
 
             Arac.Alan<CheckBox>(f, "checkBoxIptaller").Checked = true;
             Assert.Equal("1 3 2", liste(f));
+            // A later report keeps the first one's column widths.
+            Assert.Equal(plakaGenislik, izgara.Columns["plaka"].Width);
             // Only the cancelled weighing is marked in orange.
-            Assert.Equal(new[] { false, true, false }, Arac.Alan<DataGridView>(f, "dataGridViewTartimlar").Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor == Color.Orange));
+            Assert.Equal(new[] { false, true, false }, izgara.Rows.Cast<DataGridViewRow>().Select(r => r.DefaultCellStyle.BackColor == Color.Orange));
             Assert.Equal($"Toplam 3 kayıt görüntülendi    1.Tartı toplamı : {27000:0,0} kg    2.Tartı toplamı : {85000:0,0} kg    Net toplam : {58000:0,0} kg", toplam.Text);
 
             Arac.Yaz(f, "rjTextBoxPlaka", "34XYZ99");
