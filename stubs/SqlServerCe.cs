@@ -99,6 +99,8 @@ namespace System.Data.SqlServerCe
 
         public bool Read() { return sqlite.Read(); }
 
+        public void Close() { sqlite.Close(); }
+
         public object this[int i] { get { return sqlite[i]; } }
     }
 

@@ -50,6 +50,7 @@ namespace Kantar.Forms
                 }
             }
 
+            dr.Close();
             bag.Close();
         }
         public void yenile()
@@ -76,7 +77,7 @@ namespace Kantar.Forms
             dataGridViewFirmalar.Columns["kodu"].HeaderText = "Firma Kodu";
             dataGridViewFirmalar.Columns["adi"].HeaderText = "Firma Adı";
 
-            dataGridViewFirmalar.Columns["kodu"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomCenter;
+            dataGridViewFirmalar.Columns["kodu"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewFirmalar.Columns["adi"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewFirmalar.Columns["kodu"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewFirmalar.Columns["adi"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -100,8 +101,14 @@ namespace Kantar.Forms
             ekle.Parameters.AddWithValue("@adi", rjTextBoxFirmaAdi.Texts);
             if (id > 0) ekle.Parameters.AddWithValue("@id", id);
             bag.Open();
-            ekle.ExecuteNonQuery();
-            bag.Close();
+            try
+            {
+                ekle.ExecuteNonQuery();
+            }
+            finally
+            {
+                bag.Close();
+            }
             yenile();
             if (id > 0)
             {
@@ -146,8 +153,14 @@ namespace Kantar.Forms
             SqlCeCommand sil = new SqlCeCommand("delete firmalar where id=@id", bag);
             sil.Parameters.AddWithValue("@id", id);
             bag.Open();
-            sil.ExecuteNonQuery();
-            bag.Close();
+            try
+            {
+                sil.ExecuteNonQuery();
+            }
+            finally
+            {
+                bag.Close();
+            }
             yenile();
             id = 0;
             rjTextBoxKodu.ReadOnly = false;

@@ -103,6 +103,7 @@ namespace Kantar.Forms
                 if (bag.State == ConnectionState.Closed) bag.Open();
                 com.ExecuteNonQuery();
                 bag.Close();
+                kayvar = 1;
 
                 MessageBox.Show("Fiş numarası değiştirildi", "BİLGİ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

@@ -146,7 +146,7 @@ namespace Kantar.Forms
             dataGridViewKayitlar.Columns["kodu"].HeaderText = kayitAdi + " Kodu";
             dataGridViewKayitlar.Columns["adi"].HeaderText = kayitAdi + " Adı";
 
-            dataGridViewKayitlar.Columns["kodu"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomCenter;
+            dataGridViewKayitlar.Columns["kodu"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewKayitlar.Columns["adi"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewKayitlar.Columns["kodu"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewKayitlar.Columns["adi"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;

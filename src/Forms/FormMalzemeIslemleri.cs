@@ -56,6 +56,7 @@ namespace Kantar.Forms
                 }
             }
 
+            dr.Close();
             bag.Close();
         }
         public void yenile()
@@ -86,7 +87,7 @@ namespace Kantar.Forms
             dataGridViewMalzemeler.Columns["kodu"].HeaderText = "Malzeme Kodu";
             dataGridViewMalzemeler.Columns["adi"].HeaderText = "Malzeme Adı";
 
-            dataGridViewMalzemeler.Columns["kodu"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomCenter;
+            dataGridViewMalzemeler.Columns["kodu"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewMalzemeler.Columns["adi"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
             dataGridViewMalzemeler.Columns["kodu"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dataGridViewMalzemeler.Columns["adi"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -112,8 +113,14 @@ namespace Kantar.Forms
             ekle.Parameters.AddWithValue("@adi", rjTextBoxMalzemeAdi.Texts);
             if (id > 0) ekle.Parameters.AddWithValue("@id", id);
             bag.Open();
-            ekle.ExecuteNonQuery();
-            bag.Close();
+            try
+            {
+                ekle.ExecuteNonQuery();
+            }
+            finally
+            {
+                bag.Close();
+            }
             yenile();
             if (id > 0)
             {
@@ -161,8 +168,14 @@ namespace Kantar.Forms
             SqlCeCommand sil = new SqlCeCommand("delete malzemeler where id=@id", bag);
             sil.Parameters.AddWithValue("@id", id);
             bag.Open();
-            sil.ExecuteNonQuery();
-            bag.Close();
+            try
+            {
+                sil.ExecuteNonQuery();
+            }
+            finally
+            {
+                bag.Close();
+            }
             yenile();
             id = 0;
             rjTextBoxKodu.ReadOnly = false;

@@ -692,6 +692,10 @@ public class FormRapor : Form
 
 	private void rjButtonYazdir_Click(object sender, EventArgs e)
 	{
+		if (dataGridViewTartimlar.RowCount == 0)
+		{
+			return;
+		}
 		com.Connection = bag;
 		com.CommandType = CommandType.Text;
 		string text = "select * from yazici";
@@ -701,8 +705,7 @@ public class FormRapor : Form
 		sqlCeDataAdapter.Fill(dataSet);
 		bag.Close();
 		// With no yazici row, or the default-printer text stored, yazadi stays 0 and the Windows
-		// default printer is used. Otherwise the stored name is used both here and by the RAW
-		// sends in yazi.
+		// default printer is used. Otherwise the stored name is used.
 		if (dataSet.Tables[0].Rows.Count == 0)
 		{
 			yazadi = 0;
@@ -857,9 +860,13 @@ public class FormRapor : Form
 		global::System.Drawing.Font font = new global::System.Drawing.Font(fnt, size);
 		if (koyuluk == 1)
 		{
+			font.Dispose();
 			font = new global::System.Drawing.Font(fnt, size, FontStyle.Bold);
 		}
-		return TextRenderer.MeasureText(str, font).Width;
+		using (font)
+		{
+			return TextRenderer.MeasureText(str, font).Width;
+		}
 	}
 
 	private void yaz_PrintPage(object sender, PrintPageEventArgs e)
@@ -970,9 +977,6 @@ public class FormRapor : Form
 				{
 					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
 				}
-				// Besides drawing the row on the page, this sends the same text separately as a
-				// RAW job to the selected printer.
-				yazi(text6);
 				e.Graphics.DrawString(text6, font, Brushes.Black, 0f, 20 * num15);
 				text6 = Convert.ToString(dataGridViewTartimlar["plaka", i].Value);
 				if (Strings.Len(text6) > 10)
@@ -991,7 +995,6 @@ public class FormRapor : Form
 				{
 					text6 = text6.Substring(0, 15);
 				}
-				yazi(text6);
 				e.Graphics.DrawString(text6, font, Brushes.Black, num5, 20 * num15);
 				text6 = Convert.ToDateTime(dataGridViewTartimlar["t2zaman", i].Value).ToString("dd.MM.yyyy HH:mm");
 				e.Graphics.DrawString(text6, font, Brushes.Black, num7, 20 * num15);
@@ -1069,7 +1072,6 @@ public class FormRapor : Form
 				{
 					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
 				}
-				yazi(text6);
 				e.Graphics.DrawString(text6, font, Brushes.Black, 0f, 20 * num15);
 				text6 = Convert.ToString(dataGridViewTartimlar["plaka", i].Value);
 				if (Strings.Len(text6) > 10)
@@ -1088,7 +1090,6 @@ public class FormRapor : Form
 				{
 					text6 = text6.Substring(0, 15);
 				}
-				yazi(text6);
 				e.Graphics.DrawString(text6, font, Brushes.Black, num5, 20 * num15);
 				text6 = Convert.ToDateTime(dataGridViewTartimlar["t2zaman", i].Value).ToString("dd.MM.yyyy HH:mm");
 				e.Graphics.DrawString(text6, font, Brushes.Black, num7, 20 * num15);
@@ -1113,6 +1114,10 @@ public class FormRapor : Form
 				num15++;
 			}
 		}
+		font.Dispose();
+		font2.Dispose();
+		font3.Dispose();
+		font4.Dispose();
 	}
 
 	private void yazi(string x)

@@ -27,8 +27,7 @@ namespace Kantar.Forms
             string deger = "";
             if (FormMain.Default.bagHata == 0)
             {
-                // Both this reading and a connection error show "HATA". kaydet() then fails to
-                // parse it and saves 0 kg.
+                // Both this reading and a connection error show "HATA", and kaydet() refuses both.
                 if (FormMain.Default.okuKilo == -1000000) deger = "HATA";
                 else deger = FormMain.Default.okuKilo.ToString();
             }
@@ -67,9 +66,9 @@ namespace Kantar.Forms
 
         private void kaydet()
         {
-            // Saving is refused during a connection error, when the shown weight cannot be
-            // trusted.
-            if (FormMain.Default.bagHata != 0)
+            // Saving is refused during a connection error or the indicator's error reading, when
+            // the shown weight cannot be trusted.
+            if (FormMain.Default.bagHata != 0 || FormMain.Default.okuKilo == -1000000)
             {
                 MessageBox.Show("Bağlantı Hatası", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -82,7 +81,7 @@ namespace Kantar.Forms
                 return;
             }
             int dara;
-            // Any non-numeric label text stores 0; e.g. "HATA" gives dara = 0.
+            // Non-numeric label text would store 0.
             dara = int.TryParse(labelDara.Text, out dara) ? dara : 0;
             string sorgu = "insert into daralar(plaka,zaman,dara) values(@plaka,@zaman,@dara)";
             // A positive id means a row was picked by double-click, so the save updates that row
@@ -96,8 +95,14 @@ namespace Kantar.Forms
             if (id > 0) komut.Parameters.AddWithValue("@id", id);
 
             bag.Open();
-            komut.ExecuteNonQuery();
-            bag.Close();
+            try
+            {
+                komut.ExecuteNonQuery();
+            }
+            finally
+            {
+                bag.Close();
+            }
             yenile();
 
             if (id > 0)
@@ -149,8 +154,14 @@ namespace Kantar.Forms
             komut.Parameters.AddWithValue("@id", id);
 
             bag.Open();
-            komut.ExecuteNonQuery();
-            bag.Close();
+            try
+            {
+                komut.ExecuteNonQuery();
+            }
+            finally
+            {
+                bag.Close();
+            }
             yenile();
             id = 0;
             rjTextBoxPlaka.Texts = "";

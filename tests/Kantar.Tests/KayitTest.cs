@@ -51,7 +51,7 @@ public class KayitTest
     }
 
     [Fact]
-    public void SabitDaraOkunanKiloylaKaydedilirDuzeltilirBaglantiHatasindaReddedilir()
+    public void SabitDaraOkunanKiloylaKaydedilirDuzeltilirBaglantiVeOkumaHatasindaReddedilir()
     {
         Arac.UI(() =>
         {
@@ -74,7 +74,11 @@ public class KayitTest
             Arac.Kilo(15000, 1);
             Arac.Yaz(f, "rjTextBoxPlaka", "06XY1");
             Arac.Tikla(f, "rjButtonKaydet");
-            Assert.Equal(new[] { "HATA: Bağlantı Hatası" }, Arac.Mesajlar);
+            // The indicator's unreadable line, with the port itself fine.
+            Arac.Kilo(-1000000);
+            Arac.Bekle(300);
+            Arac.Tikla(f, "rjButtonKaydet");
+            Assert.Equal(new[] { "HATA: Bağlantı Hatası", "HATA: Bağlantı Hatası" }, Arac.Mesajlar);
             Assert.Equal(1, Arac.Sayi("select count(*) from daralar"));
         });
     }
@@ -87,7 +91,7 @@ public class KayitTest
             Arac.AnaForm(42000);
             Arac.Diyalog<FormFisnoDegistirme>(d =>
             {
-                foreach (string no in new[] { "0", "", "500" })
+                foreach (string no in new[] { "0", "", "500", "600" })
                 {
                     Arac.Yaz(d, "rjTextBoxYeniFisno", no);
                     Arac.Tikla(d, "rjButtonKaydet");
@@ -95,14 +99,16 @@ public class KayitTest
                 d.Close();
             });
             Arac.Tikla(FormMain.Default, "buttonFisnoDegistirme");
-            Assert.Equal(new[] { "HATA: Geçersiz fiş numarası", "HATA: Geçersiz fiş numarası", "BİLGİ: Fiş numarası değiştirildi" }, Arac.Mesajlar);
+            Assert.Equal(new[] { "HATA: Geçersiz fiş numarası", "HATA: Geçersiz fiş numarası", "BİLGİ: Fiş numarası değiştirildi", "BİLGİ: Fiş numarası değiştirildi" }, Arac.Mesajlar);
+            // The second save in the same dialog updates the row that the first one inserted.
+            Assert.Equal(1, Arac.Sayi("select count(*) from fisno"));
 
             Form f = Arac.Menu("buttonTartimIslemleri");
-            Assert.Equal("500", Arac.Oku(f, "rjTextBoxFisno"));
+            Assert.Equal("600", Arac.Oku(f, "rjTextBoxFisno"));
             Arac.Yaz(f, "rjTextBoxPlaka", "34ABC12");
             Arac.Cagir(f, "rjTextBoxPlaka_Leave", f, EventArgs.Empty);
             Arac.Tikla(f, "rjButtonKaydet");
-            Assert.Equal(500, Arac.Sayi("select fisno from tarti1 where plaka='34ABC12'"));
+            Assert.Equal(600, Arac.Sayi("select fisno from tarti1 where plaka='34ABC12'"));
         });
     }
 

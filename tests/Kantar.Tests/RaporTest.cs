@@ -70,25 +70,29 @@ public class RaporTest
     }
 
     [Fact]
-    public void YazdirSayfaBasinaBirBelgeBasarSatirlarYaziciyaGider()
+    public void YazdirSayfaBasinaBirBelgeBasarBosRaporuVeAyriSatirlariBasmaz()
     {
         Arac.UI(() =>
         {
             Arac.AnaForm();
             Arac.YaziciTemizle();
-            Arac.Sql("with recursive n(i) as (select 1 union all select i+1 from n where i<96) "
-                + "insert into tarti2(fisno,plaka,fkodu,fadi,mkodu,madi,t2zaman,tarti1,tarti2,net,iptal) "
-                + "select 1000+i,'34ABC12',3,'ACME',7,'ÇAKIL '||i,datetime(@p0,'+'||i||' minutes'),1000,3000,2000,0 from n", gun);
             Form f = rapor();
             Arac.Tikla(f, "rjButtonRapor");
             int belge = 0;
             Arac.Alan<PrintDocument>(f, "yaz").EndPrint += (s, e) => belge++;
             Arac.Tikla(f, "rjButtonYazdir");
+            Assert.Equal(0, belge);
+
+            Arac.Sql("with recursive n(i) as (select 1 union all select i+1 from n where i<96) "
+                + "insert into tarti2(fisno,plaka,fkodu,fadi,mkodu,madi,t2zaman,tarti1,tarti2,net,iptal) "
+                + "select 1000+i,'34ABC12',3,'ACME',7,'ÇAKIL '||i,datetime(@p0,'+'||i||' minutes'),1000,3000,2000,0 from n", gun);
+            Arac.Tikla(f, "rjButtonRapor");
+            Arac.Tikla(f, "rjButtonYazdir");
 
             // 50 rows, then 46 with no room left for the totals, which take a third page.
             Assert.Equal(3, belge);
-            string yazilan = Arac.YaziciyaGiden();
-            Assert.Equal(string.Concat(Enumerable.Range(1001, 96).Select(i => $"{i,6}ÇAKIL {i - 1000}")), yazilan);
+            // The rows go on the drawn pages only, with no RAW job of their own.
+            Assert.Equal("", Arac.YaziciyaGiden());
         });
     }
 
