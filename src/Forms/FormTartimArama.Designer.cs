@@ -161,7 +161,7 @@ namespace Kantar.Forms
             this.Name = "FormTartimArama";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FormTartimDuzeltme";
-            this.Load += new System.EventHandler(this.FormTartimDuzeltme_Load);
+            this.Load += new System.EventHandler(this.FormTartimArama_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewTartimlar)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -212,7 +212,7 @@ namespace Kantar.Forms
         /// kont selects the mode of the action button: 1 opens the record for correction, 2 cancels
         /// it, any other value prints its ticket. The caller must set it before the form loads.
         /// </summary>
-        private void FormTartimDuzeltme_Load(object sender, EventArgs e) {
+        private void FormTartimArama_Load(object sender, EventArgs e) {
             if (kont == 1)
                 rjButtonDevam.Text = "Devam";
             else if (kont == 2)
