@@ -172,7 +172,7 @@ namespace Kantar.Forms
 
         private void rjTextBoxFirmaAdi_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) kaydet();
+            if (e.KeyChar == (char)Keys.Return) kaydet();
         }
 
         private void dataGridViewFirmalar_DoubleClick(object sender, EventArgs e)
@@ -190,11 +190,11 @@ namespace Kantar.Forms
 
         private void rjTextBoxKodu_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 rjTextBoxFirmaAdi.Focus();
             }
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
             {
                 return;
             }

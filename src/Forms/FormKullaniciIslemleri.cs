@@ -107,12 +107,12 @@ namespace Kantar.Forms
 
         private void rjTextBoxKullaniciAdi_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) rjTextBoxSifre.Focus();
+            if (e.KeyChar == (char)Keys.Return) rjTextBoxSifre.Focus();
         }
 
         private void rjTextBoxSifre_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) kaydet();
+            if (e.KeyChar == (char)Keys.Return) kaydet();
         }
 
         private void dataGridViewKullanicilar_DoubleClick(object sender, EventArgs e)

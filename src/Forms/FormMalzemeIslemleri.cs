@@ -187,7 +187,7 @@ namespace Kantar.Forms
 
         private void rjTextBoxMalzemeAdi_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) kaydet();
+            if (e.KeyChar == (char)Keys.Return) kaydet();
         }
 
         private void dataGridViewMalzemeler_DoubleClick(object sender, EventArgs e)
@@ -205,11 +205,11 @@ namespace Kantar.Forms
 
         private void rjTextBoxKodu_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
             {
                 rjTextBoxMalzemeAdi.Focus();
             }
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
             {
                 return;
             }

@@ -142,9 +142,9 @@ namespace Kantar.Forms
         private void rjTextBoxPlaka_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == '\r') kaydet();
-            // Maps i to İ and dotless ı (code 305) to I, so plates keep Turkish capitals.
+            // Maps i to İ and dotless ı to I, so plates keep Turkish capitals.
             if (e.KeyChar == 'i') e.KeyChar = 'İ';
-            if (e.KeyChar == 305) e.KeyChar = 'I';
+            if (e.KeyChar == 'ı') e.KeyChar = 'I';
         }
 
         private void rjButtonSil_Click(object sender, EventArgs e)

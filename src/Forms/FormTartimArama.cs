@@ -22,18 +22,18 @@ namespace Kantar.Forms
         public FormTartimArama() { InitializeComponent(); }
 
         private void rjTextBoxFisno_KeyPress(object sender, KeyPressEventArgs e) {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Return)
                 rjTextBoxPlaka.Focus();
-            if (e.KeyChar == 8) return; 
+            if (e.KeyChar == (char)Keys.Back) return; 
             // e.Handled is false on entry, so it becomes true exactly when the key is not a digit,
             // and the key is swallowed. Enter is swallowed too, after moving focus.
             if (e.Handled == char.IsDigit(e.KeyChar)) e.Handled = true;
         }
 
         private void rjTextBoxPlaka_KeyPress(object sender, KeyPressEventArgs e) {
-            if (e.KeyChar == 13) ara();
-            if (e.KeyChar == (char)105) e.KeyChar = (char)304;// küçük /noktalı i tuşu basıldığındabüyük noktalı i aktar topcase() büyük harfe çeviriyor
-            if (e.KeyChar == (char)305) e.KeyChar = (char)73;//küçük noktasız i tuşu basıldığında büyük i aktar topcase() büyük harfe çeviriyor
+            if (e.KeyChar == (char)Keys.Return) ara();
+            if (e.KeyChar == 'i') e.KeyChar = 'İ';// küçük /noktalı i tuşu basıldığındabüyük noktalı i aktar topcase() büyük harfe çeviriyor
+            if (e.KeyChar == 'ı') e.KeyChar = 'I';//küçük noktasız i tuşu basıldığında büyük i aktar topcase() büyük harfe çeviriyor
         }
 
         void ara() {

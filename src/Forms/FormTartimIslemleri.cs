@@ -317,7 +317,7 @@ namespace Kantar.Forms
         {
             if (e.KeyChar == '\r') rjTextBoxDorse.Focus();
             if (e.KeyChar == 'i') e.KeyChar = 'İ';
-            if (e.KeyChar == 305) e.KeyChar = 'I';
+            if (e.KeyChar == 'ı') e.KeyChar = 'I';
         }
 
         private void rjTextBoxPlaka_Leave(object sender, EventArgs e)
