@@ -1,12 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.Data;
-using System.Media;
-using System.Drawing.Printing;
-using System.Management;
 
 namespace Kantar.Forms
 {
@@ -245,7 +241,7 @@ namespace Kantar.Forms
             }
             else if (kont == 2) {
                 if (tabloAdi == "tarti2") {
-                    object tarTuru = Convert.ToString(dataGridViewTartimlar["tarTuru", inx].Value);
+                    string tarTuru = Convert.ToString(dataGridViewTartimlar["tarTuru", inx].Value);
                     com.Connection = bag;
                     com.CommandType = CommandType.Text;
                     // id is an int read from the grid, so the concatenated text is a plain number.
@@ -259,23 +255,23 @@ namespace Kantar.Forms
                     // Only a completed record whose tarTuru is "2" gets its first-weighing fields
                     // copied back into tarti1 with iptal 0, so the vehicle waits for its second
                     // weighing again. Any other tarTuru is only marked cancelled.
-                    if (tarTuru.ToString() == "2") {
+                    if (tarTuru == "2") {
                         ///// ikinciden birinciyi kaydet 
-                        object fisno = Convert.ToInt32(dataGridViewTartimlar["fisno", inx].Value);
-                        object plaka = Convert.ToString(dataGridViewTartimlar["plaka", inx].Value);
-                        object dorse = Convert.ToString(dataGridViewTartimlar["dorse", inx].Value);
-                        object soforAdi = Convert.ToString(dataGridViewTartimlar["soforAdi", inx].Value);
-                        object fkodu = Convert.ToInt32(dataGridViewTartimlar["fkodu", inx].Value);
-                        object fadi = Convert.ToString(dataGridViewTartimlar["fadi", inx].Value);
-                        object mkodu = Convert.ToInt32(dataGridViewTartimlar["mkodu", inx].Value);
-                        object madi = Convert.ToString(dataGridViewTartimlar["madi", inx].Value);
-                        object sevkyeri = Convert.ToString(dataGridViewTartimlar["sevkyeri", inx].Value);
+                        int fisno = Convert.ToInt32(dataGridViewTartimlar["fisno", inx].Value);
+                        string plaka = Convert.ToString(dataGridViewTartimlar["plaka", inx].Value);
+                        string dorse = Convert.ToString(dataGridViewTartimlar["dorse", inx].Value);
+                        string soforAdi = Convert.ToString(dataGridViewTartimlar["soforAdi", inx].Value);
+                        int fkodu = Convert.ToInt32(dataGridViewTartimlar["fkodu", inx].Value);
+                        string fadi = Convert.ToString(dataGridViewTartimlar["fadi", inx].Value);
+                        int mkodu = Convert.ToInt32(dataGridViewTartimlar["mkodu", inx].Value);
+                        string madi = Convert.ToString(dataGridViewTartimlar["madi", inx].Value);
+                        string sevkyeri = Convert.ToString(dataGridViewTartimlar["sevkyeri", inx].Value);
                         // The value is parsed back from its text form with the current culture so
                         // the insert gets a DateTime parameter.
                         DateTime t1zaman = DateTime.Parse(Convert.ToString(dataGridViewTartimlar["t1zaman", inx].Value));
-                        object tarti1 = Convert.ToInt32(dataGridViewTartimlar["tarti1", inx].Value);
-                        object kulRefId = Convert.ToInt32(dataGridViewTartimlar["kulRefId", inx].Value);
-                        object kulAdi = Convert.ToString(dataGridViewTartimlar["kulAdi", inx].Value);
+                        int tarti1 = Convert.ToInt32(dataGridViewTartimlar["tarti1", inx].Value);
+                        int kulRefId = Convert.ToInt32(dataGridViewTartimlar["kulRefId", inx].Value);
+                        string kulAdi = Convert.ToString(dataGridViewTartimlar["kulAdi", inx].Value);
 
                         com.Connection = bag;
                         com.CommandType = CommandType.Text;
