@@ -182,7 +182,7 @@ public class FormRapor : Form
 
 	private string yaziciadi = "";
 
-	private global::System.ComponentModel.IContainer components = null;
+	private IContainer components = null;
 
 	public FormRapor()
 	{
@@ -857,11 +857,11 @@ public class FormRapor : Form
 	/// </summary>
 	public int genislik(string str, string fnt, float size, int koyuluk)
 	{
-		global::System.Drawing.Font font = new global::System.Drawing.Font(fnt, size);
+		Font font = new Font(fnt, size);
 		if (koyuluk == 1)
 		{
 			font.Dispose();
-			font = new global::System.Drawing.Font(fnt, size, FontStyle.Bold);
+			font = new Font(fnt, size, FontStyle.Bold);
 		}
 		using (font)
 		{
@@ -877,10 +877,10 @@ public class FormRapor : Form
 		{
 			e.Graphics.ScaleTransform(0.72f, 0.72f);
 		}
-		global::System.Drawing.Font font = new global::System.Drawing.Font("Lucida Console", 10f);
-		global::System.Drawing.Font font2 = new global::System.Drawing.Font("Lucida Console", 10f, FontStyle.Bold);
-		global::System.Drawing.Font font3 = new global::System.Drawing.Font("Lucida Console", 12f);
-		global::System.Drawing.Font font4 = new global::System.Drawing.Font("Lucida Console", 12f, FontStyle.Bold);
+		Font font = new Font("Lucida Console", 10f);
+		Font font2 = new Font("Lucida Console", 10f, FontStyle.Bold);
+		Font font3 = new Font("Lucida Console", 12f);
+		Font font4 = new Font("Lucida Console", 12f, FontStyle.Bold);
 		// Column widths are measured from sample strings in 10 pt Lucida Console. Each column's x
 		// offset is the running sum of the widths before it. The plate, company and material cuts
 		// below (10, 20 and 15 characters) are one character shorter than their samples (11, 21
@@ -1277,12 +1277,12 @@ public class FormRapor : Form
 		buttonFirmaAra = new Button();
 		checkBoxIptaller = new CheckBox();
 		checkBoxTumAlanlar = new CheckBox();
-		((global::System.ComponentModel.ISupportInitialize)dataGridViewTartimlar).BeginInit();
+		((ISupportInitialize)dataGridViewTartimlar).BeginInit();
 		SuspendLayout();
 		label1.AutoSize = true;
 		label1.ForeColor = Color.FromArgb(123, 80, 200);
 		label1.Location = new Point(40, 43);
-		label1.Margin = new global::System.Windows.Forms.Padding(5, 0, 5, 0);
+		label1.Margin = new Padding(5, 0, 5, 0);
 		label1.Name = "label1";
 		label1.Size = new Size(104, 16);
 		label1.TabIndex = 20;
@@ -1304,7 +1304,7 @@ public class FormRapor : Form
 		label2.AutoSize = true;
 		label2.ForeColor = Color.FromArgb(123, 80, 200);
 		label2.Location = new Point(40, 71);
-		label2.Margin = new global::System.Windows.Forms.Padding(5, 0, 5, 0);
+		label2.Margin = new Padding(5, 0, 5, 0);
 		label2.Name = "label2";
 		label2.Size = new Size(69, 16);
 		label2.TabIndex = 22;
@@ -1312,7 +1312,7 @@ public class FormRapor : Form
 		label3.AutoSize = true;
 		label3.ForeColor = Color.FromArgb(123, 80, 200);
 		label3.Location = new Point(40, 103);
-		label3.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
+		label3.Margin = new Padding(4, 0, 4, 0);
 		label3.Name = "label3";
 		label3.Size = new Size(42, 16);
 		label3.TabIndex = 25;
@@ -1320,7 +1320,7 @@ public class FormRapor : Form
 		label5.AutoSize = true;
 		label5.ForeColor = Color.FromArgb(123, 80, 200);
 		label5.Location = new Point(40, 181);
-		label5.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
+		label5.Margin = new Padding(4, 0, 4, 0);
 		label5.Name = "label5";
 		label5.Size = new Size(62, 16);
 		label5.TabIndex = 30;
@@ -1328,7 +1328,7 @@ public class FormRapor : Form
 		label4.AutoSize = true;
 		label4.ForeColor = Color.FromArgb(123, 80, 200);
 		label4.Location = new Point(40, 142);
-		label4.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
+		label4.Margin = new Padding(4, 0, 4, 0);
 		label4.Name = "label4";
 		label4.Size = new Size(41, 16);
 		label4.TabIndex = 28;
@@ -1348,7 +1348,7 @@ public class FormRapor : Form
 		labelToplamlar.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 162);
 		labelToplamlar.ForeColor = Color.Black;
 		labelToplamlar.Location = new Point(43, 569);
-		labelToplamlar.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
+		labelToplamlar.Margin = new Padding(4, 0, 4, 0);
 		labelToplamlar.Name = "labelToplamlar";
 		labelToplamlar.Size = new Size(1012, 24);
 		labelToplamlar.TabIndex = 45;
@@ -1411,11 +1411,11 @@ public class FormRapor : Form
 		rjTextBoxMalzemeAdi.Font = new Font("Microsoft Sans Serif", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		rjTextBoxMalzemeAdi.ForeColor = Color.Black;
 		rjTextBoxMalzemeAdi.Location = new Point(253, 173);
-		rjTextBoxMalzemeAdi.Margin = new global::System.Windows.Forms.Padding(4);
+		rjTextBoxMalzemeAdi.Margin = new Padding(4);
 		rjTextBoxMalzemeAdi.MaxLength = 32767;
 		rjTextBoxMalzemeAdi.Multiline = false;
 		rjTextBoxMalzemeAdi.Name = "rjTextBoxMalzemeAdi";
-		rjTextBoxMalzemeAdi.Padding = new global::System.Windows.Forms.Padding(7);
+		rjTextBoxMalzemeAdi.Padding = new Padding(7);
 		rjTextBoxMalzemeAdi.PasswordChar = '\0';
 		rjTextBoxMalzemeAdi.ReadOnly = false;
 		rjTextBoxMalzemeAdi.Size = new Size(290, 31);
@@ -1433,11 +1433,11 @@ public class FormRapor : Form
 		rjTextBoxFirmaAdi.Font = new Font("Microsoft Sans Serif", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		rjTextBoxFirmaAdi.ForeColor = Color.Black;
 		rjTextBoxFirmaAdi.Location = new Point(253, 134);
-		rjTextBoxFirmaAdi.Margin = new global::System.Windows.Forms.Padding(4);
+		rjTextBoxFirmaAdi.Margin = new Padding(4);
 		rjTextBoxFirmaAdi.MaxLength = 32767;
 		rjTextBoxFirmaAdi.Multiline = false;
 		rjTextBoxFirmaAdi.Name = "rjTextBoxFirmaAdi";
-		rjTextBoxFirmaAdi.Padding = new global::System.Windows.Forms.Padding(7);
+		rjTextBoxFirmaAdi.Padding = new Padding(7);
 		rjTextBoxFirmaAdi.PasswordChar = '\0';
 		rjTextBoxFirmaAdi.ReadOnly = false;
 		rjTextBoxFirmaAdi.Size = new Size(290, 31);
@@ -1455,11 +1455,11 @@ public class FormRapor : Form
 		rjTextBoxPlaka.Font = new Font("Microsoft Sans Serif", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		rjTextBoxPlaka.ForeColor = Color.Black;
 		rjTextBoxPlaka.Location = new Point(173, 95);
-		rjTextBoxPlaka.Margin = new global::System.Windows.Forms.Padding(4);
+		rjTextBoxPlaka.Margin = new Padding(4);
 		rjTextBoxPlaka.MaxLength = 32767;
 		rjTextBoxPlaka.Multiline = false;
 		rjTextBoxPlaka.Name = "rjTextBoxPlaka";
-		rjTextBoxPlaka.Padding = new global::System.Windows.Forms.Padding(7);
+		rjTextBoxPlaka.Padding = new Padding(7);
 		rjTextBoxPlaka.PasswordChar = '\0';
 		rjTextBoxPlaka.ReadOnly = false;
 		rjTextBoxPlaka.Size = new Size(370, 31);
@@ -1476,11 +1476,11 @@ public class FormRapor : Form
 		rjTextBoxMalzemeKodu.Font = new Font("Microsoft Sans Serif", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		rjTextBoxMalzemeKodu.ForeColor = Color.Black;
 		rjTextBoxMalzemeKodu.Location = new Point(173, 173);
-		rjTextBoxMalzemeKodu.Margin = new global::System.Windows.Forms.Padding(4);
+		rjTextBoxMalzemeKodu.Margin = new Padding(4);
 		rjTextBoxMalzemeKodu.MaxLength = 32767;
 		rjTextBoxMalzemeKodu.Multiline = false;
 		rjTextBoxMalzemeKodu.Name = "rjTextBoxMalzemeKodu";
-		rjTextBoxMalzemeKodu.Padding = new global::System.Windows.Forms.Padding(7);
+		rjTextBoxMalzemeKodu.Padding = new Padding(7);
 		rjTextBoxMalzemeKodu.PasswordChar = '\0';
 		rjTextBoxMalzemeKodu.ReadOnly = false;
 		rjTextBoxMalzemeKodu.Size = new Size(72, 31);
@@ -1498,11 +1498,11 @@ public class FormRapor : Form
 		rjTextBoxFirmaKodu.Font = new Font("Microsoft Sans Serif", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 		rjTextBoxFirmaKodu.ForeColor = Color.Black;
 		rjTextBoxFirmaKodu.Location = new Point(173, 134);
-		rjTextBoxFirmaKodu.Margin = new global::System.Windows.Forms.Padding(4);
+		rjTextBoxFirmaKodu.Margin = new Padding(4);
 		rjTextBoxFirmaKodu.MaxLength = 32767;
 		rjTextBoxFirmaKodu.Multiline = false;
 		rjTextBoxFirmaKodu.Name = "rjTextBoxFirmaKodu";
-		rjTextBoxFirmaKodu.Padding = new global::System.Windows.Forms.Padding(7);
+		rjTextBoxFirmaKodu.Padding = new Padding(7);
 		rjTextBoxFirmaKodu.PasswordChar = '\0';
 		rjTextBoxFirmaKodu.ReadOnly = false;
 		rjTextBoxFirmaKodu.Size = new Size(72, 31);
@@ -1568,12 +1568,12 @@ public class FormRapor : Form
 		Controls.Add(dateTimePickerBasTar);
 		Controls.Add(label1);
 		Font = new Font("Microsoft Sans Serif", 9.5f, FontStyle.Regular, GraphicsUnit.Point, 162);
-		Margin = new global::System.Windows.Forms.Padding(4);
+		Margin = new Padding(4);
 		Name = "FormRapor";
 		Text = "FormRapor";
 		Load += FormRapor_Load;
-		((global::System.ComponentModel.ISupportInitialize)dataGridViewTartimlar).EndInit();
-		ResumeLayout(performLayout: false);
+		((ISupportInitialize)dataGridViewTartimlar).EndInit();
+		ResumeLayout(false);
 		PerformLayout();
 	}
 }
