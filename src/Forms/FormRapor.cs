@@ -197,13 +197,13 @@ public class FormRapor : Form
 	{
 		FormMain.Default.aktifChildFormName = Name;
 		FormMain.Default.dataGridStyle(dataGridViewTartimlar);
-		string text = DateTime.Now.ToString("dd.MM.yyyy");
+		string bugun = DateTime.Now.ToString("dd.MM.yyyy");
 		// Today's date is re-parsed with fixed times, so the pickers open on today from 00:00 to
 		// 23:59.
-		DateTime value = DateTime.ParseExact(text + " 00:00", "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
-		DateTime value2 = DateTime.ParseExact(text + " 23:59", "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
-		dateTimePickerBasTar.Value = value;
-		dateTimePickerBitTar.Value = value2;
+		DateTime basTar = DateTime.ParseExact(bugun + " 00:00", "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
+		DateTime bitTar = DateTime.ParseExact(bugun + " 23:59", "dd.MM.yyyy HH:mm", CultureInfo.InvariantCulture);
+		dateTimePickerBasTar.Value = basTar;
+		dateTimePickerBitTar.Value = bitTar;
 		rjTextBoxPlaka.Select();
 	}
 
@@ -214,37 +214,37 @@ public class FormRapor : Form
 		rjTextBoxPlaka.Texts = rjTextBoxPlaka.Texts.Trim();
 		com.Connection = bag;
 		com.CommandType = CommandType.Text;
-		DateTime value = dateTimePickerBasTar.Value;
-		DateTime value2 = dateTimePickerBitTar.Value;
+		DateTime basTar = dateTimePickerBasTar.Value;
+		DateTime bitTar = dateTimePickerBitTar.Value;
 		// The query always spans whole days: 00:00:00 on the start date to 23:59:59 on the end
 		// date, whatever times the pickers show. A start value of 14:30 still begins at midnight.
-		value = new DateTime(value.Date.Year, value.Date.Month, value.Date.Day, 0, 0, 0);
-		value2 = new DateTime(value2.Date.Year, value2.Date.Month, value2.Date.Day, 23, 59, 59);
-		string text = "select * from tarti2 where t2zaman between @basTar and @bitTar";
+		basTar = new DateTime(basTar.Date.Year, basTar.Date.Month, basTar.Date.Day, 0, 0, 0);
+		bitTar = new DateTime(bitTar.Date.Year, bitTar.Date.Month, bitTar.Date.Day, 23, 59, 59);
+		string sql = "select * from tarti2 where t2zaman between @basTar and @bitTar";
 		// Each optional filter is added to the SQL here and its parameter is added below under the
 		// same test. The two lists must stay in step, or a placeholder will have no value.
 		if (rjTextBoxPlaka.Texts != "")
 		{
-			text += " and plaka=@plaka";
+			sql += " and plaka=@plaka";
 		}
 		if (rjTextBoxFirmaKodu.Texts != "")
 		{
-			text += " and fkodu=@fkodu";
+			sql += " and fkodu=@fkodu";
 		}
 		if (rjTextBoxMalzemeKodu.Texts != "")
 		{
-			text += " and mkodu=@mkodu";
+			sql += " and mkodu=@mkodu";
 		}
 		// Cancelled weighings (iptal=0 fails) are left out unless the checkbox asks for them.
 		if (!checkBoxIptaller.Checked)
 		{
-			text += " and iptal=0";
+			sql += " and iptal=0";
 		}
 		bag.Open();
-		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(text, bag);
+		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(sql, bag);
 		DataSet dataSet = new DataSet();
-		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@basTar", value);
-		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@bitTar", value2);
+		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@basTar", basTar);
+		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@bitTar", bitTar);
 		if (rjTextBoxPlaka.Texts != "")
 		{
 			sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@plaka", rjTextBoxPlaka.Texts);
@@ -282,57 +282,57 @@ public class FormRapor : Form
 				topnet += Convert.ToDouble(row["net"]);
 				topkay += 1.0;
 			}
-			string text2;
+			string kayitYazi;
 			// Totals under 10 use plain ToString, because "{0:0,0}" always shows at least two
 			// digits (5 would become "05"). At 10 and above it adds group separators by the
 			// current culture, for example 12345 as "12,345" or "12.345".
 			if (topkay < 10.0)
 			{
-				text2 = topkay.ToString();
+				kayitYazi = topkay.ToString();
 			}
 			else
 			{
-				text2 = string.Format("{0:0,0}", topkay);
+				kayitYazi = string.Format("{0:0,0}", topkay);
 			}
-			string text3;
+			string tarti1Yazi;
 			if (toptar1 < 10.0)
 			{
-				text3 = toptar1.ToString();
+				tarti1Yazi = toptar1.ToString();
 			}
 			else
 			{
-				text3 = string.Format("{0:0,0}", toptar1);
+				tarti1Yazi = string.Format("{0:0,0}", toptar1);
 			}
-			string text4;
+			string tarti2Yazi;
 			if (toptar2 < 10.0)
 			{
-				text4 = toptar2.ToString();
+				tarti2Yazi = toptar2.ToString();
 			}
 			else
 			{
-				text4 = string.Format("{0:0,0}", toptar2);
+				tarti2Yazi = string.Format("{0:0,0}", toptar2);
 			}
-			string text5;
+			string netYazi;
 			if (topnet < 10.0)
 			{
-				text5 = topnet.ToString();
+				netYazi = topnet.ToString();
 			}
 			else
 			{
-				text5 = string.Format("{0:0,0}", topnet);
+				netYazi = string.Format("{0:0,0}", topnet);
 			}
-			labelToplamlar.Text = "Toplam " + text2 + " kayıt görüntülendi";
-			labelToplamlar.Text = labelToplamlar.Text + "    1.Tartı toplamı : " + text3 + " kg";
-			labelToplamlar.Text = labelToplamlar.Text + "    2.Tartı toplamı : " + text4 + " kg";
-			labelToplamlar.Text = labelToplamlar.Text + "    Net toplam : " + text5 + " kg";
+			labelToplamlar.Text = "Toplam " + kayitYazi + " kayıt görüntülendi";
+			labelToplamlar.Text = labelToplamlar.Text + "    1.Tartı toplamı : " + tarti1Yazi + " kg";
+			labelToplamlar.Text = labelToplamlar.Text + "    2.Tartı toplamı : " + tarti2Yazi + " kg";
+			labelToplamlar.Text = labelToplamlar.Text + "    Net toplam : " + netYazi + " kg";
 		}
 		// Every column returned by kolonlist_getir is hidden first; the chosen layout then shows
 		// only its own columns. Columns[name] returns null for a missing name, so each name here
 		// must be a column of tarti2.
-		string[] array = FormMain.Default.kolonlist_getir("tarti2");
-		foreach (string text6 in array)
+		string[] kolonlar = FormMain.Default.kolonlist_getir("tarti2");
+		foreach (string kolon in kolonlar)
 		{
-			dataGridViewTartimlar.Columns[text6].Visible = false;
+			dataGridViewTartimlar.Columns[kolon].Visible = false;
 		}
 		// The compact layout fills the grid width by FillWeight ratios: out of a total weight of
 		// 19, fisno gets 1 share. The full layout uses fixed pixel widths with autosize off, so
@@ -549,13 +549,11 @@ public class FormRapor : Form
 	/// </summary>
 	public bool firkaytkont()
 	{
-		bool result = false;
-		string text = null;
 		com.Connection = bag;
 		com.CommandType = CommandType.Text;
-		text = "select kodu,adi from firmalar where kodu=@kodu";
+		string sql = "select kodu,adi from firmalar where kodu=@kodu";
 		bag.Open();
-		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(text, bag);
+		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(sql, bag);
 		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@kodu", rjTextBoxFirmaKodu.Texts);
 		DataSet dataSet = new DataSet();
 		sqlCeDataAdapter.Fill(dataSet);
@@ -563,25 +561,22 @@ public class FormRapor : Form
 		if (dataSet.Tables[0].Rows.Count == 0)
 		{
 			rjTextBoxFirmaAdi.Texts = "";
-			result = false;
+			return false;
 		}
 		else
 		{
 			rjTextBoxFirmaAdi.Texts = Convert.ToString(dataSet.Tables[0].Rows[0]["adi"]);
-			result = true;
+			return true;
 		}
-		return result;
 	}
 
 	public bool malkaytkont()
 	{
-		bool result = false;
-		string text = null;
 		com.Connection = bag;
 		com.CommandType = CommandType.Text;
-		text = "select kodu,adi from malzemeler where kodu=@kodu";
+		string sql = "select kodu,adi from malzemeler where kodu=@kodu";
 		bag.Open();
-		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(text, bag);
+		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(sql, bag);
 		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@kodu", rjTextBoxMalzemeKodu.Texts);
 		DataSet dataSet = new DataSet();
 		sqlCeDataAdapter.Fill(dataSet);
@@ -589,14 +584,13 @@ public class FormRapor : Form
 		if (dataSet.Tables[0].Rows.Count == 0)
 		{
 			rjTextBoxMalzemeAdi.Texts = "";
-			result = false;
+			return false;
 		}
 		else
 		{
 			rjTextBoxMalzemeAdi.Texts = Convert.ToString(dataSet.Tables[0].Rows[0]["adi"]);
-			result = true;
+			return true;
 		}
-		return result;
 	}
 
 	private void rjTextBoxFirmaKodu_KeyPress(object sender, KeyPressEventArgs e)
@@ -698,9 +692,9 @@ public class FormRapor : Form
 		}
 		com.Connection = bag;
 		com.CommandType = CommandType.Text;
-		string text = "select * from yazici";
+		string sql = "select * from yazici";
 		bag.Open();
-		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(text, bag);
+		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(sql, bag);
 		DataSet dataSet = new DataSet();
 		sqlCeDataAdapter.Fill(dataSet);
 		bag.Close();
@@ -732,8 +726,7 @@ public class FormRapor : Form
 		{
 			// PaperSize units are hundredths of an inch, so this is a 10 x 11 inch page. RawKind 0
 			// marks it as a custom size.
-			int num = Convert.ToInt32(1100);
-			PaperSize paperSize = new PaperSize("tam", 1000, num)
+			PaperSize paperSize = new PaperSize("tam", 1000, 1100)
 			{
 				RawKind = 0
 			};
@@ -780,9 +773,9 @@ public class FormRapor : Form
 		com.CommandType = CommandType.Text;
 		// Matches any company whose name contains the typed text and takes the first row returned.
 		// The query has no ORDER BY, so which match wins is up to the database.
-		string text = "select kodu,adi from firmalar where adi like @adi";
+		string sql = "select kodu,adi from firmalar where adi like @adi";
 		bag.Open();
-		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(text, bag);
+		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(sql, bag);
 		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@adi", "%" + rjTextBoxFirmaAdi.Texts + "%");
 		DataSet dataSet = new DataSet();
 		sqlCeDataAdapter.Fill(dataSet);
@@ -832,9 +825,9 @@ public class FormRapor : Form
 		}
 		com.Connection = bag;
 		com.CommandType = CommandType.Text;
-		string text = "select kodu,adi from malzemeler where adi like @adi";
+		string sql = "select kodu,adi from malzemeler where adi like @adi";
 		bag.Open();
-		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(text, bag);
+		SqlCeDataAdapter sqlCeDataAdapter = new SqlCeDataAdapter(sql, bag);
 		sqlCeDataAdapter.SelectCommand.Parameters.AddWithValue("@adi", "%" + rjTextBoxMalzemeAdi.Texts + "%");
 		DataSet dataSet = new DataSet();
 		sqlCeDataAdapter.Fill(dataSet);
