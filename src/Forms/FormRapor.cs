@@ -871,145 +871,143 @@ public class FormRapor : Form
 			e.Graphics.ScaleTransform(0.72f, 0.72f);
 		}
 		Font font = new Font("Lucida Console", 10f);
-		Font font2 = new Font("Lucida Console", 10f, FontStyle.Bold);
-		Font font3 = new Font("Lucida Console", 12f);
-		Font font4 = new Font("Lucida Console", 12f, FontStyle.Bold);
+		Font koyuFont = new Font("Lucida Console", 10f, FontStyle.Bold);
+		Font baslikFont = new Font("Lucida Console", 12f, FontStyle.Bold);
 		// Column widths are measured from sample strings in 10 pt Lucida Console. Each column's x
 		// offset is the running sum of the widths before it. The plate, company and material cuts
 		// below (10, 20 and 15 characters) are one character shorter than their samples (11, 21
 		// and 16).
-		int num = genislik("0000000", "Lucida Console", 10f, 0);
-		int num2 = genislik("00000000000", "Lucida Console", 10f, 0);
-		int num3 = num + num2;
-		int num4 = genislik("MMMMMMMMMMMMMMMMMMMMM", "Lucida Console", 10f, 0);
-		int num5 = num3 + num4;
-		int num6 = genislik("MMMMMMMMMMMMMMMM", "Lucida Console", 10f, 0);
-		int num7 = num5 + num6;
-		int num8 = genislik("00000000000000000", "Lucida Console", 10f, 0);
-		int num9 = num7 + num8;
-		int num10 = genislik("0000000", "Lucida Console", 10f, 0);
-		int num11 = num9 + num10;
-		int num12 = genislik("0000000", "Lucida Console", 10f, 0);
-		int num13 = num11 + num12;
-		int width = genislik("0000000", "Lucida Console", 10f, 0);
-		int num14 = num13 + width;
-		e.Graphics.DrawString(dateTimePickerBasTar.Value.ToString("dd.MM.yyyy") + " - " + dateTimePickerBitTar.Value.ToString("dd.MM.yyyy") + " ARASI DETAYLI RAPOR", font4, Brushes.Black, 0f, 0f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("FİŞNO", num, 10, 1), font2, Brushes.Black, 0f, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("PLAKA", num2, 10, 1), font2, Brushes.Black, num, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("FİRMA ADI", num4, 10, 1), font2, Brushes.Black, num3, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("MALZEME ADI", num6, 10, 1), font2, Brushes.Black, num5, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("TARİH", num8, 10, 1), font2, Brushes.Black, num7, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("1.TARTI", num10, 10, 1), font2, Brushes.Black, num9, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("2.TARTI", num12, 10, 1), font2, Brushes.Black, num11, 40f);
-		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("NET", width, 10, 1), font2, Brushes.Black, num13, 40f);
-		e.Graphics.DrawString(new string('-', 95), font2, Brushes.Black, 0f, 50f);
-		// Row y position is 20 * num15. Starting at 3 puts the first row at y 60, below the title
+		int fisnoGen = genislik("0000000", "Lucida Console", 10f, 0);
+		int plakaGen = genislik("00000000000", "Lucida Console", 10f, 0);
+		int firmaX = fisnoGen + plakaGen;
+		int firmaGen = genislik("MMMMMMMMMMMMMMMMMMMMM", "Lucida Console", 10f, 0);
+		int malzemeX = firmaX + firmaGen;
+		int malzemeGen = genislik("MMMMMMMMMMMMMMMM", "Lucida Console", 10f, 0);
+		int tarihX = malzemeX + malzemeGen;
+		int tarihGen = genislik("00000000000000000", "Lucida Console", 10f, 0);
+		int tarti1X = tarihX + tarihGen;
+		int tarti1Gen = genislik("0000000", "Lucida Console", 10f, 0);
+		int tarti2X = tarti1X + tarti1Gen;
+		int tarti2Gen = genislik("0000000", "Lucida Console", 10f, 0);
+		int netX = tarti2X + tarti2Gen;
+		int netGen = genislik("0000000", "Lucida Console", 10f, 0);
+		e.Graphics.DrawString(dateTimePickerBasTar.Value.ToString("dd.MM.yyyy") + " - " + dateTimePickerBitTar.Value.ToString("dd.MM.yyyy") + " ARASI DETAYLI RAPOR", baslikFont, Brushes.Black, 0f, 0f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("FİŞNO", fisnoGen, 10, 1), koyuFont, Brushes.Black, 0f, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("PLAKA", plakaGen, 10, 1), koyuFont, Brushes.Black, fisnoGen, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("FİRMA ADI", firmaGen, 10, 1), koyuFont, Brushes.Black, firmaX, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("MALZEME ADI", malzemeGen, 10, 1), koyuFont, Brushes.Black, malzemeX, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("TARİH", tarihGen, 10, 1), koyuFont, Brushes.Black, tarihX, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("1.TARTI", tarti1Gen, 10, 1), koyuFont, Brushes.Black, tarti1X, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("2.TARTI", tarti2Gen, 10, 1), koyuFont, Brushes.Black, tarti2X, 40f);
+		e.Graphics.DrawString(fis_alan_kisitlama_ortalama("NET", netGen, 10, 1), koyuFont, Brushes.Black, netX, 40f);
+		e.Graphics.DrawString(new string('-', 95), koyuFont, Brushes.Black, 0f, 50f);
+		// Row y position is 20 * satir. Starting at 3 puts the first row at y 60, below the title
 		// at 0, the headers at 40 and the rule at 50.
-		int num15 = 3;
-		List<int> list = new List<int>();
-		list.Add(genislik("Toplam kayıt sayısı (Adet)", "Lucida Console", 10f, 1));
-		list.Add(genislik("1.Tartı toplamı", "Lucida Console", 10f, 1));
-		list.Add(genislik("2.Tartı toplamı", "Lucida Console", 10f, 1));
-		list.Add(genislik("Net Toplam", "Lucida Console", 10f, 1));
+		int satir = 3;
+		List<int> etiketGenler = new List<int>();
+		etiketGenler.Add(genislik("Toplam kayıt sayısı (Adet)", "Lucida Console", 10f, 1));
+		etiketGenler.Add(genislik("1.Tartı toplamı", "Lucida Console", 10f, 1));
+		etiketGenler.Add(genislik("2.Tartı toplamı", "Lucida Console", 10f, 1));
+		etiketGenler.Add(genislik("Net Toplam", "Lucida Console", 10f, 1));
 		// The widest totals label plus 20 pixels sets one shared width. Every label is dot-padded
 		// to that width, so the " : " separators line up.
-		int num16 = genislik("Toplam kayıt sayısı (Adet)", "Lucida Console", 10f, 1);
-		foreach (int item in list)
+		int etiketGen = genislik("Toplam kayıt sayısı (Adet)", "Lucida Console", 10f, 1);
+		foreach (int gen in etiketGenler)
 		{
-			if (item > num16)
+			if (gen > etiketGen)
 			{
-				num16 = item;
+				etiketGen = gen;
 			}
 		}
-		num16 += 20;
-		string text = fis_alan_kisitlama_noktali("Toplam kayıt sayısı (Adet)", num16, 10, 1);
-		string text2 = fis_alan_kisitlama_noktali("1.Tartı toplamı", num16, 10, 1);
-		string text3 = fis_alan_kisitlama_noktali("2.Tartı toplamı", num16, 10, 1);
-		string text4 = fis_alan_kisitlama_noktali("Net Toplam", num16, 10, 1);
+		etiketGen += 20;
+		string kayitEtiket = fis_alan_kisitlama_noktali("Toplam kayıt sayısı (Adet)", etiketGen, 10, 1);
+		string tarti1Etiket = fis_alan_kisitlama_noktali("1.Tartı toplamı", etiketGen, 10, 1);
+		string tarti2Etiket = fis_alan_kisitlama_noktali("2.Tartı toplamı", etiketGen, 10, 1);
+		string netEtiket = fis_alan_kisitlama_noktali("Net Toplam", etiketGen, 10, 1);
 		// Set when the last data page had no room for the totals. This page then carries only the
 		// four totals lines.
 		if (topsatyaz == 1)
 		{
-			string text5 = FormMain.Default.kilobasamak(topkay.ToString());
+			string toplam = FormMain.Default.kilobasamak(topkay.ToString());
 			// Values are left-padded to 11 characters. In the monospaced font this right-aligns
 			// the numbers in one column.
-			if (Strings.Len(text5) < 11)
+			if (Strings.Len(toplam) < 11)
 			{
-				text5 = new string(' ', 11 - Strings.Len(text5)) + text5;
+				toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 			}
-			e.Graphics.DrawString(text + " : " + text5, font2, Brushes.Black, 0f, 20 * num15);
-			num15++;
-			text5 = FormMain.Default.kilobasamak(toptar1.ToString());
-			if (Strings.Len(text5) < 11)
+			e.Graphics.DrawString(kayitEtiket + " : " + toplam, koyuFont, Brushes.Black, 0f, 20 * satir);
+			satir++;
+			toplam = FormMain.Default.kilobasamak(toptar1.ToString());
+			if (Strings.Len(toplam) < 11)
 			{
-				text5 = new string(' ', 11 - Strings.Len(text5)) + text5;
+				toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 			}
-			e.Graphics.DrawString(text2 + " : " + text5 + " kg", font2, Brushes.Black, 0f, 20 * num15);
-			num15++;
-			text5 = FormMain.Default.kilobasamak(toptar2.ToString());
-			if (Strings.Len(text5) < 11)
+			e.Graphics.DrawString(tarti1Etiket + " : " + toplam + " kg", koyuFont, Brushes.Black, 0f, 20 * satir);
+			satir++;
+			toplam = FormMain.Default.kilobasamak(toptar2.ToString());
+			if (Strings.Len(toplam) < 11)
 			{
-				text5 = new string(' ', 11 - Strings.Len(text5)) + text5;
+				toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 			}
-			e.Graphics.DrawString(text3 + " : " + text5 + " kg", font2, Brushes.Black, 0f, 20 * num15);
-			num15++;
-			text5 = FormMain.Default.kilobasamak(topnet.ToString());
-			if (Strings.Len(text5) < 11)
+			e.Graphics.DrawString(tarti2Etiket + " : " + toplam + " kg", koyuFont, Brushes.Black, 0f, 20 * satir);
+			satir++;
+			toplam = FormMain.Default.kilobasamak(topnet.ToString());
+			if (Strings.Len(toplam) < 11)
 			{
-				text5 = new string(' ', 11 - Strings.Len(text5)) + text5;
+				toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 			}
-			e.Graphics.DrawString(text4 + " : " + text5 + " kg", font2, Brushes.Black, 0f, 20 * num15);
+			e.Graphics.DrawString(netEtiket + " : " + toplam + " kg", koyuFont, Brushes.Black, 0f, 20 * satir);
 			topsatyaz = 0;
 		}
 		else if (topsayfa == sayfa)
 		{
 			for (int i = 50 * (sayfa - 1); i <= satsay - 1; i++)
 			{
-				string text6 = Convert.ToString(dataGridViewTartimlar["fisno", i].Value);
-				if (Strings.Len(text6) < 6)
+				string alan = Convert.ToString(dataGridViewTartimlar["fisno", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, 0f, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["plaka", i].Value);
-				if (Strings.Len(text6) > 10)
+				e.Graphics.DrawString(alan, font, Brushes.Black, 0f, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["plaka", i].Value);
+				if (Strings.Len(alan) > 10)
 				{
-					text6 = text6.Substring(0, 10);
+					alan = alan.Substring(0, 10);
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["fadi", i].Value);
-				if (Strings.Len(text6) > 20)
+				e.Graphics.DrawString(alan, font, Brushes.Black, fisnoGen, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["fadi", i].Value);
+				if (Strings.Len(alan) > 20)
 				{
-					text6 = text6.Substring(0, 20);
+					alan = alan.Substring(0, 20);
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num3, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["madi", i].Value);
-				if (Strings.Len(text6) > 15)
+				e.Graphics.DrawString(alan, font, Brushes.Black, firmaX, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["madi", i].Value);
+				if (Strings.Len(alan) > 15)
 				{
-					text6 = text6.Substring(0, 15);
+					alan = alan.Substring(0, 15);
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num5, 20 * num15);
-				text6 = Convert.ToDateTime(dataGridViewTartimlar["t2zaman", i].Value).ToString("dd.MM.yyyy HH:mm");
-				e.Graphics.DrawString(text6, font, Brushes.Black, num7, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["tarti1", i].Value);
-				if (Strings.Len(text6) < 6)
+				e.Graphics.DrawString(alan, font, Brushes.Black, malzemeX, 20 * satir);
+				alan = Convert.ToDateTime(dataGridViewTartimlar["t2zaman", i].Value).ToString("dd.MM.yyyy HH:mm");
+				e.Graphics.DrawString(alan, font, Brushes.Black, tarihX, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["tarti1", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num9, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["tarti2", i].Value);
-				if (Strings.Len(text6) < 6)
+				e.Graphics.DrawString(alan, font, Brushes.Black, tarti1X, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["tarti2", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num11, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["net", i].Value);
-				if (Strings.Len(text6) < 6)
+				e.Graphics.DrawString(alan, font, Brushes.Black, tarti2X, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["net", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num13, 20 * num15);
-				num15++;
+				e.Graphics.DrawString(alan, font, Brushes.Black, netX, 20 * satir);
+				satir++;
 			}
 			// Totals need five lines: a dash rule plus four sums. Rows on this page = satsay -
 			// 50*(sayfa-1), so the test passes when that count plus 4 is under 50, i.e. 45 rows or
@@ -1017,39 +1015,39 @@ public class FormRapor : Form
 			// fit below them.
 			if (satsay - 1 - 50 * (sayfa - 1) + 5 < 50)
 			{
-				e.Graphics.DrawString(new string('-', 95), font2, Brushes.Black, 0f, 20 * num15);
-				num15++;
-				string text7 = FormMain.Default.kilobasamak(topkay.ToString());
-				if (Strings.Len(text7) < 11)
+				e.Graphics.DrawString(new string('-', 95), koyuFont, Brushes.Black, 0f, 20 * satir);
+				satir++;
+				string toplam = FormMain.Default.kilobasamak(topkay.ToString());
+				if (Strings.Len(toplam) < 11)
 				{
-					text7 = new string(' ', 11 - Strings.Len(text7)) + text7;
+					toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 				}
-				e.Graphics.DrawString(text + " : " + text7, font2, Brushes.Black, 0f, 20 * num15);
-				num15++;
-				text7 = FormMain.Default.kilobasamak(toptar1.ToString());
-				if (Strings.Len(text7) < 11)
+				e.Graphics.DrawString(kayitEtiket + " : " + toplam, koyuFont, Brushes.Black, 0f, 20 * satir);
+				satir++;
+				toplam = FormMain.Default.kilobasamak(toptar1.ToString());
+				if (Strings.Len(toplam) < 11)
 				{
-					text7 = new string(' ', 11 - Strings.Len(text7)) + text7;
+					toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 				}
-				e.Graphics.DrawString(text2 + " : " + text7 + " kg", font2, Brushes.Black, 0f, 20 * num15);
-				num15++;
-				text7 = FormMain.Default.kilobasamak(toptar2.ToString());
-				if (Strings.Len(text7) < 11)
+				e.Graphics.DrawString(tarti1Etiket + " : " + toplam + " kg", koyuFont, Brushes.Black, 0f, 20 * satir);
+				satir++;
+				toplam = FormMain.Default.kilobasamak(toptar2.ToString());
+				if (Strings.Len(toplam) < 11)
 				{
-					text7 = new string(' ', 11 - Strings.Len(text7)) + text7;
+					toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 				}
-				e.Graphics.DrawString(text3 + " : " + text7 + " kg", font2, Brushes.Black, 0f, 20 * num15);
-				num15++;
-				text7 = FormMain.Default.kilobasamak(topnet.ToString());
-				if (Strings.Len(text7) < 11)
+				e.Graphics.DrawString(tarti2Etiket + " : " + toplam + " kg", koyuFont, Brushes.Black, 0f, 20 * satir);
+				satir++;
+				toplam = FormMain.Default.kilobasamak(topnet.ToString());
+				if (Strings.Len(toplam) < 11)
 				{
-					text7 = new string(' ', 11 - Strings.Len(text7)) + text7;
+					toplam = new string(' ', 11 - Strings.Len(toplam)) + toplam;
 				}
-				e.Graphics.DrawString(text4 + " : " + text7 + " kg", font2, Brushes.Black, 0f, 20 * num15);
+				e.Graphics.DrawString(netEtiket + " : " + toplam + " kg", koyuFont, Brushes.Black, 0f, 20 * satir);
 			}
 			else if (satsay - 1 - 50 * (sayfa - 1) < 50)
 			{
-				e.Graphics.DrawString(new string('-', 95), font2, Brushes.Black, 0f, 20 * num15);
+				e.Graphics.DrawString(new string('-', 95), koyuFont, Brushes.Black, 0f, 20 * satir);
 				topsatyaz = 1;
 			}
 		}
@@ -1060,57 +1058,56 @@ public class FormRapor : Form
 			// yenile.
 			for (int i = 50 * (sayfa - 1); i <= 50 * sayfa - 1; i++)
 			{
-				string text6 = Convert.ToString(dataGridViewTartimlar["fisno", i].Value);
-				if (Strings.Len(text6) < 6)
+				string alan = Convert.ToString(dataGridViewTartimlar["fisno", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, 0f, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["plaka", i].Value);
-				if (Strings.Len(text6) > 10)
+				e.Graphics.DrawString(alan, font, Brushes.Black, 0f, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["plaka", i].Value);
+				if (Strings.Len(alan) > 10)
 				{
-					text6 = text6.Substring(0, 10);
+					alan = alan.Substring(0, 10);
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["fadi", i].Value);
-				if (Strings.Len(text6) > 20)
+				e.Graphics.DrawString(alan, font, Brushes.Black, fisnoGen, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["fadi", i].Value);
+				if (Strings.Len(alan) > 20)
 				{
-					text6 = text6.Substring(0, 20);
+					alan = alan.Substring(0, 20);
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num3, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["madi", i].Value);
-				if (Strings.Len(text6) > 15)
+				e.Graphics.DrawString(alan, font, Brushes.Black, firmaX, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["madi", i].Value);
+				if (Strings.Len(alan) > 15)
 				{
-					text6 = text6.Substring(0, 15);
+					alan = alan.Substring(0, 15);
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num5, 20 * num15);
-				text6 = Convert.ToDateTime(dataGridViewTartimlar["t2zaman", i].Value).ToString("dd.MM.yyyy HH:mm");
-				e.Graphics.DrawString(text6, font, Brushes.Black, num7, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["tarti1", i].Value);
-				if (Strings.Len(text6) < 6)
+				e.Graphics.DrawString(alan, font, Brushes.Black, malzemeX, 20 * satir);
+				alan = Convert.ToDateTime(dataGridViewTartimlar["t2zaman", i].Value).ToString("dd.MM.yyyy HH:mm");
+				e.Graphics.DrawString(alan, font, Brushes.Black, tarihX, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["tarti1", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num9, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["tarti2", i].Value);
-				if (Strings.Len(text6) < 6)
+				e.Graphics.DrawString(alan, font, Brushes.Black, tarti1X, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["tarti2", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num11, 20 * num15);
-				text6 = Convert.ToString(dataGridViewTartimlar["net", i].Value);
-				if (Strings.Len(text6) < 6)
+				e.Graphics.DrawString(alan, font, Brushes.Black, tarti2X, 20 * satir);
+				alan = Convert.ToString(dataGridViewTartimlar["net", i].Value);
+				if (Strings.Len(alan) < 6)
 				{
-					text6 = new string(' ', 6 - Strings.Len(text6)) + text6;
+					alan = new string(' ', 6 - Strings.Len(alan)) + alan;
 				}
-				e.Graphics.DrawString(text6, font, Brushes.Black, num13, 20 * num15);
-				num15++;
+				e.Graphics.DrawString(alan, font, Brushes.Black, netX, 20 * satir);
+				satir++;
 			}
 		}
 		font.Dispose();
-		font2.Dispose();
-		font3.Dispose();
-		font4.Dispose();
+		koyuFont.Dispose();
+		baslikFont.Dispose();
 	}
 
 	private void yazi(string x)
