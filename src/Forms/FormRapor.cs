@@ -115,21 +115,21 @@ public class FormRapor : Form
 	{
 		int pdwWritten = 0;
 		IntPtr hPrinter = new IntPtr(0);
-		DOCINFOA dOCINFOA = new DOCINFOA();
-		bool flag = false;
+		DOCINFOA di = new DOCINFOA();
+		bool bSuccess = false;
 		LastErrorNumber = 0;
-		dOCINFOA.pDocName = DocName;
+		di.pDocName = DocName;
 		// With the RAW data type the spooler passes the bytes to the printer without driver
 		// rendering.
-		dOCINFOA.pDataType = "RAW";
+		di.pDataType = "RAW";
 		// The printer name is Unicode-normalized before it is handed to the ANSI entry point.
 		if (OpenPrinter(szPrinterName.Normalize(), out hPrinter, IntPtr.Zero))
 		{
-			if (StartDocPrinter(hPrinter, 1, dOCINFOA))
+			if (StartDocPrinter(hPrinter, 1, di))
 			{
 				if (StartPagePrinter(hPrinter))
 				{
-					flag = WritePrinter(hPrinter, pBytes, dwCount, out pdwWritten);
+					bSuccess = WritePrinter(hPrinter, pBytes, dwCount, out pdwWritten);
 					EndPagePrinter(hPrinter);
 				}
 				EndDocPrinter(hPrinter);
@@ -138,22 +138,21 @@ public class FormRapor : Form
 		}
 		// LastErrorNumber stays 0 on success and takes the Win32 error code only when the send
 		// fails.
-		if (!flag)
+		if (!bSuccess)
 		{
 			LastErrorNumber = Marshal.GetLastWin32Error();
 		}
-		return flag;
+		return bSuccess;
 	}
 
 	public static bool SendBytesToPrinter(string DocName, string szPrinterName, byte[] data)
 	{
-		bool result = false;
 		// WritePrinter takes a pointer, so the bytes are copied into unmanaged memory, which is
 		// freed after the call returns.
-		IntPtr intPtr = Marshal.AllocCoTaskMem(data.Length);
-		Marshal.Copy(data, 0, intPtr, data.Length);
-		result = SendBytesToPrinter(DocName, szPrinterName, intPtr, data.Length);
-		Marshal.FreeCoTaskMem(intPtr);
+		IntPtr pUnmanagedBytes = Marshal.AllocCoTaskMem(data.Length);
+		Marshal.Copy(data, 0, pUnmanagedBytes, data.Length);
+		bool result = SendBytesToPrinter(DocName, szPrinterName, pUnmanagedBytes, data.Length);
+		Marshal.FreeCoTaskMem(pUnmanagedBytes);
 		return result;
 	}
 
@@ -1135,16 +1134,16 @@ public class FormRapor : Form
 	/// </summary>
 	private string fis_alan_kisitlama(string kisitlanacak_alan, int kisitlanacak_deger, int fontt, int koyuluk)
 	{
-		int num = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
-		if (num > kisitlanacak_deger)
+		int gen = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
+		if (gen > kisitlanacak_deger)
 		{
 			while (true)
 			{
 				if (kisitlanacak_alan.Length > 1)
 				{
 					kisitlanacak_alan = kisitlanacak_alan.Substring(0, kisitlanacak_alan.Length - 1);
-					num = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
-					if (num > kisitlanacak_deger)
+					gen = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
+					if (gen > kisitlanacak_deger)
 					{
 						continue;
 					}
@@ -1161,16 +1160,16 @@ public class FormRapor : Form
 	/// </summary>
 	private string fis_alan_kisitlama_noktali(string kisitlanacak_alan, int kisitlanacak_deger, int fontt, int koyuluk)
 	{
-		int num = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
-		if (num > kisitlanacak_deger)
+		int gen = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
+		if (gen > kisitlanacak_deger)
 		{
 			while (true)
 			{
 				if (kisitlanacak_alan.Length > 1)
 				{
 					kisitlanacak_alan = kisitlanacak_alan.Substring(0, kisitlanacak_alan.Length - 1);
-					num = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
-					if (num > kisitlanacak_deger)
+					gen = genislik(kisitlanacak_alan, "Lucida Console", fontt, koyuluk);
+					if (gen > kisitlanacak_deger)
 					{
 						continue;
 					}
@@ -1178,17 +1177,17 @@ public class FormRapor : Form
 				break;
 			}
 		}
-		if (num < kisitlanacak_deger)
+		if (gen < kisitlanacak_deger)
 		{
 			while (true)
 			{
-				string text = kisitlanacak_alan + ".";
-				int num2 = genislik(text, "Lucida Console", fontt, koyuluk);
-				if (num2 >= kisitlanacak_deger)
+				string noktali = kisitlanacak_alan + ".";
+				int noktaliGen = genislik(noktali, "Lucida Console", fontt, koyuluk);
+				if (noktaliGen >= kisitlanacak_deger)
 				{
 					break;
 				}
-				kisitlanacak_alan = text;
+				kisitlanacak_alan = noktali;
 			}
 		}
 		return kisitlanacak_alan;
@@ -1201,17 +1200,17 @@ public class FormRapor : Form
 	/// </summary>
 	private string fis_alan_kisitlama_ortalama(string kisitlanacak_alan, int kisitlanacak_deger, int fontt, int koyuluk)
 	{
-		int num = genislik(kisitlanacak_alan, "Lucida Console", 11f, koyuluk);
-		int num2 = genislik("  ", "Lucida Console", 11f, koyuluk);
-		if (num > kisitlanacak_deger)
+		int gen = genislik(kisitlanacak_alan, "Lucida Console", 11f, koyuluk);
+		int boslukGen = genislik("  ", "Lucida Console", 11f, koyuluk);
+		if (gen > kisitlanacak_deger)
 		{
 			while (true)
 			{
 				if (kisitlanacak_alan.Length > 1)
 				{
 					kisitlanacak_alan = kisitlanacak_alan.Substring(0, kisitlanacak_alan.Length - 1);
-					num = genislik(kisitlanacak_alan, "Lucida Console", 11f, koyuluk);
-					if (num > kisitlanacak_deger)
+					gen = genislik(kisitlanacak_alan, "Lucida Console", 11f, koyuluk);
+					if (gen > kisitlanacak_deger)
 					{
 						continue;
 					}
@@ -1219,17 +1218,17 @@ public class FormRapor : Form
 				break;
 			}
 		}
-		if (num + num2 <= kisitlanacak_deger)
+		if (gen + boslukGen <= kisitlanacak_deger)
 		{
 			while (true)
 			{
-				string text = " " + kisitlanacak_alan + " ";
-				int num3 = genislik(text, "Lucida Console", 11f, koyuluk);
-				if (num3 + num2 > kisitlanacak_deger)
+				string ortali = " " + kisitlanacak_alan + " ";
+				int ortaliGen = genislik(ortali, "Lucida Console", 11f, koyuluk);
+				if (ortaliGen + boslukGen > kisitlanacak_deger)
 				{
 					break;
 				}
-				kisitlanacak_alan = text;
+				kisitlanacak_alan = ortali;
 			}
 		}
 		return kisitlanacak_alan;
