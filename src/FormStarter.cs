@@ -75,7 +75,6 @@ namespace Kantar
         {
             label1.Text = programVersiyon;
             OperatingSystem os = Environment.OSVersion;
-            string osname = os.ToString();
             if(os.Version.Major < 6)
             {
                 MessageBox.Show("Program windowsun bu sürümüyle uyumlu değil", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
